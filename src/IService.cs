@@ -1,6 +1,7 @@
 using System;
 using System.ServiceModel;
 using CMoney2.ServerKernel;
+using JaldeFen.Report.BestComm.CommonType.CriteriaEnum.Args.NPDModule;
 
 /// <summary>
 /// 伺服器端召喚回資料的Interface
