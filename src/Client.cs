@@ -95,7 +95,7 @@ namespace NetworkSettingPrinoVio
 
                     Uri proxyURL = null;
                     string useString = ProxyServerAddress;
-                    if (ProxyServerAddress.Contains("http://") == false)
+                    if (ProxyServerAddress.Contains("://") == false)
                     {
                         useString = "http://" + ProxyServerAddress;
                     }

@@ -107,7 +107,7 @@ namespace NetworkSettingPrinoVio
                     {
                         #region 顯示無法和資料庫連線
                         var CloseClick = MessageBox.Show(
-                            string.Format(@"程式驗證元件初始化失敗，將要結束執行!!" + Environment.NewLine + ex.Message),
+                            string.Format(@"程式驗證元件初始化失敗，將要結束執行!!{0}{1}", Environment.NewLine, ex.Message),
                             @"程式驗證元件初始化失敗", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                         if (CloseClick == DialogResult.OK)
                             Environment.Exit(0);
@@ -123,7 +123,7 @@ namespace NetworkSettingPrinoVio
                     {
                         #region 顯示無法初始化完成
                         var CloseClick = MessageBox.Show(
-                            string.Format(@"程式驗證元件初始化失敗，將要結束執行!!" + Environment.NewLine + ex.Message),
+                            string.Format(@"程式驗證元件初始化失敗，將要結束執行!!{0}{1}", Environment.NewLine, ex.Message),
                             @"程式驗證元件初始化失敗", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                         if (CloseClick == DialogResult.OK)
                             Environment.Exit(0);
@@ -158,9 +158,11 @@ namespace NetworkSettingPrinoVio
         static SpecData LoadSpecData_json(string filePath)
         {
             SpecData des = null;
-            StreamReader reader2 = new StreamReader(filePath, System.Text.Encoding.Default);
-            String xml2 = reader2.ReadToEnd().Replace("\n", "");
-            des = JsonConvert.DeserializeObject<SpecData>(xml2);
+            using (StreamReader reader2 = new StreamReader(filePath, System.Text.Encoding.Default))
+            {
+                String xml2 = reader2.ReadToEnd().Replace("\n", "");
+                des = JsonConvert.DeserializeObject<SpecData>(xml2);
+            }
 
 
 

@@ -50,6 +50,9 @@ namespace NetworkSettingPrinoVio.Tests
 
             Assert.Equal(new Uri("http://proxy.example"), proxy.Address);
             Assert.Null(proxy.Credentials);
+
+            SetProxy(true, "https://proxy.example", "8080", null, null);
+            Assert.Equal(new Uri("https://proxy.example:8080"), WebRequest.DefaultWebProxy.GetProxySetting().Address);
         }
 
         [Fact]

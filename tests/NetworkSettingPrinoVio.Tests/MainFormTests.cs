@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
+using System.Reflection;
 using System.Windows.Forms;
 using NetworkSettingPrinoVio;
 using Newtonsoft.Json;
@@ -28,6 +30,40 @@ namespace NetworkSettingPrinoVio.Tests
             finally
             {
                 Program.PrinoVioVersion = PrinoVioProgramVersion.Server;
+            }
+        }
+
+        /// <summary>
+        /// Starts the program under mono as the README does: needs a display and MONO_IOMAP=all.
+        /// </summary>
+        [Fact]
+        public void Special_start_closes_specData_set_and_shows_a_parse_failure()
+        {
+            string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "NetworkSettingPrinoVio.exe");
+            string specFile = Path.Combine(Path.GetDirectoryName(exe), "specData.set");
+            try
+            {
+                File.WriteAllText(specFile, "{\"DBIP\":\"a\",\"DBID\":\"b\",\"DBPW\":\"c\"}");
+                var spec = (SpecData)typeof(Program).GetMethod("LoadSpecData_json", BindingFlags.NonPublic | BindingFlags.Static)
+                    .Invoke(null, new object[] { specFile });
+                Assert.Equal("c", spec.DBPW);
+                new FileStream(specFile, FileMode.Open, FileAccess.ReadWrite, FileShare.None).Dispose();
+
+                // Newtonsoft's message for this names the brace.
+                File.WriteAllText(specFile, "{\"DBIP\": }");
+                var info = new ProcessStartInfo("mono", "\"" + exe + "\" Special") { UseShellExecute = false, RedirectStandardError = true };
+                using (var start = Process.Start(info))
+                {
+                    // The failure message box keeps the program open until OK; a crash ends it.
+                    bool ended = start.WaitForExit(10000);
+                    if (!ended)
+                        start.Kill();
+                    Assert.False(ended, start.StandardError.ReadToEnd());
+                }
+            }
+            finally
+            {
+                File.Delete(specFile);
             }
         }
 
