@@ -18,9 +18,8 @@ namespace NetworkSettingPrinoVio
         public Guid GetSid()
         {
             //公司版的帳號SID
-            var result = "00000000-0000-0000-0000-000000000000";
             // This SID is fixed and is the same for every user of this edition.
-            return Guid.Parse(result);
+            return Guid.Empty;
   
         }
 
@@ -32,8 +31,7 @@ namespace NetworkSettingPrinoVio
         public string GetAccount()
         {
             //公司版的使用者
-            var result = "report.service@company.example";
-            return result;  
+            return "report.service@company.example";
 
         }
         #endregion
@@ -48,8 +46,7 @@ namespace NetworkSettingPrinoVio
             string account = GetAccount();
             // Builds %AppData%\PrinoVio\<account>\PrinoVio. Because the account is fixed, all
             // editions on one Windows profile share this folder. No files are removed here.
-            string tempPath = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\PrinoVio\" + account + @"\PrinoVio";
-            return tempPath;
+            return Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\PrinoVio\" + account + @"\PrinoVio";
         }
         #endregion
 
