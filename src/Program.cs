@@ -47,8 +47,7 @@ namespace NetworkSettingPrinoVio
                 }
                 else
                 {
-                    var mode = args[1];
-                    switch (mode)
+                    switch (args[1])
                     {
                         case "web":
                             PrinoVioVersion = PrinoVioProgramVersion.Web;
@@ -157,16 +156,11 @@ namespace NetworkSettingPrinoVio
         /// </summary>
         static SpecData LoadSpecData_json(string filePath)
         {
-            SpecData des = null;
-            using (StreamReader reader2 = new StreamReader(filePath, System.Text.Encoding.Default))
+            using (StreamReader reader = new StreamReader(filePath, System.Text.Encoding.Default))
             {
-                String xml2 = reader2.ReadToEnd().Replace("\n", "");
-                des = JsonConvert.DeserializeObject<SpecData>(xml2);
+                String json = reader.ReadToEnd().Replace("\n", "");
+                return JsonConvert.DeserializeObject<SpecData>(json);
             }
-
-
-
-            return des;
         }
 
 
