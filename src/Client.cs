@@ -36,8 +36,7 @@ namespace NetworkSettingPrinoVio
                 return;
             }
 
-            string[] Files = Directory.GetFiles(ActTempPath);
-            foreach (string file in Files)
+            foreach (string file in Directory.GetFiles(ActTempPath))
             {
                 try
                 {
@@ -90,35 +89,35 @@ namespace NetworkSettingPrinoVio
             {
                 if (string.IsNullOrEmpty(ProxyServerAddress) == false)
                 {
-                    WebProxy Proxy = new WebProxy();
+                    WebProxy webProxy = new WebProxy();
 
 
                     Uri proxyURL = null;
-                    string useString = ProxyServerAddress;
+                    string address = ProxyServerAddress;
                     if (ProxyServerAddress.Contains("://") == false)
                     {
-                        useString = "http://" + ProxyServerAddress;
+                        address = "http://" + ProxyServerAddress;
                     }
 
                     if (string.IsNullOrEmpty(ProxyServerPort))
                     {
-                        proxyURL = new Uri(useString);
+                        proxyURL = new Uri(address);
                     }
                     else
                     {
-                        proxyURL = new Uri(string.Format("{0}:{1}", useString, ProxyServerPort));
+                        proxyURL = new Uri(string.Format("{0}:{1}", address, ProxyServerPort));
                     }
 
-                    Proxy.Address = proxyURL;
+                    webProxy.Address = proxyURL;
 
 
                     // Credentials are set only when an account is given, and the password may be
                     // null.
                     if (string.IsNullOrEmpty(ProxyServerUserAccount) == false)
                     {
-                        Proxy.Credentials = new NetworkCredential(ProxyServerUserAccount, ProxyServerUserPassword);
+                        webProxy.Credentials = new NetworkCredential(ProxyServerUserAccount, ProxyServerUserPassword);
                     }
-                    return Proxy;
+                    return webProxy;
                 }
             }
 
